@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Store : MonoBehaviour 
+public class Store : MonoBehaviour 
 {
 	public GameObject ggScript;
 	private GoogleMobileAdsDemoScript AddScript;
